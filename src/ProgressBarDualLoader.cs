@@ -4,6 +4,9 @@ using SmartLocalization;
 using UnityEngine.Advertisements;
 public partial class ProgressBarDualLoader : MonoBehaviour
 {
+    public Image slider;
+    float timer;
+
     void Start()
     {
         if (Advertisement.IsReady())

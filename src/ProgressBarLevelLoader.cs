@@ -5,6 +5,9 @@ using UnityEngine.Advertisements;
 
 public partial class ProgressBarLevelLoader : MonoBehaviour
 {
+    public Image slider;
+    float timer;
+
     void Start()
     {
         // Initializes only when no ad is ready and the service isn't running.

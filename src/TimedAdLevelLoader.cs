@@ -4,6 +4,8 @@ using SmartLocalization;
 using UnityEngine.Advertisements;
 public partial class TimedAdLevelLoader : MonoBehaviour
 {
+    float timer;
+
     void Update()
     {
         // Timer counts seconds of frame time, so the ad attempt and scene load come after ten
