@@ -31,7 +31,7 @@ public partial class ProgressBarDualLoader : MonoBehaviour
                 Advertisement.Initialize("YOUR_GAME_ID");
 
             Application.LoadLevel(2);
-            Application.LoadLevel(3);
+            Application.LoadLevelAdditive(3);
         }
     }
 }

@@ -20,7 +20,7 @@ public partial class TimedAdLevelLoader : MonoBehaviour
                 Advertisement.Initialize("YOUR_GAME_ID");
 
             Application.LoadLevel(2);
-            Application.LoadLevel(3);
+            Application.LoadLevelAdditive(3);
         }
     }
 }

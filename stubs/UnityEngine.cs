@@ -21,6 +21,11 @@ namespace UnityEngine
             loadedLevel = index;
             Console.WriteLine("Loading scene " + index);
         }
+
+        public static void LoadLevelAdditive(int index)
+        {
+            Console.WriteLine("Adding scene " + index);
+        }
     }
 }
 

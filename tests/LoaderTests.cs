@@ -55,7 +55,7 @@ public class LoaderTests
         Frames(loader, 3);
         Assert.Equal(-1, Application.loadedLevel);
         Frames(loader, 1);
-        Assert.EndsWith("Loading scene 2\nLoading scene 3\n", console.ToString());
+        Assert.EndsWith("Loading scene 2\nAdding scene 3\n", console.ToString());
     }
 
     [Fact]
@@ -65,6 +65,6 @@ public class LoaderTests
         Frames(loader, 4);
         Assert.Equal(-1, Application.loadedLevel);
         Frames(loader, 1);
-        Assert.EndsWith("Ads started for YOUR_GAME_ID\nLoading scene 2\nLoading scene 3\n", console.ToString());
+        Assert.EndsWith("Ads started for YOUR_GAME_ID\nLoading scene 2\nAdding scene 3\n", console.ToString());
     }
 }
