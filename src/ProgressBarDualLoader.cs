@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using SmartLocalization;
 using UnityEngine.Advertisements;
-public partial class ProgressBarDualLoader : MonoBehaviour
+public class ProgressBarDualLoader : MonoBehaviour
 {
     public Image slider;
     float timer;

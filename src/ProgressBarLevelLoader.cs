@@ -3,7 +3,7 @@ using UnityEngine.UI;
 using SmartLocalization;
 using UnityEngine.Advertisements;
 
-public partial class ProgressBarLevelLoader : MonoBehaviour
+public class ProgressBarLevelLoader : MonoBehaviour
 {
     public Image slider;
     float timer;

@@ -2,7 +2,7 @@ using UnityEngine;
 using UnityEngine.UI;
 using SmartLocalization;
 using UnityEngine.Advertisements;
-public partial class TimedAdLevelLoader : MonoBehaviour
+public class TimedAdLevelLoader : MonoBehaviour
 {
     float timer;
 
